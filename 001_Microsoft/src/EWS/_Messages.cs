@@ -28,6 +28,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public SyncFolderHierarchyType SyncFolderHierarchy;
         
         public SyncFolderHierarchyRequest() {
@@ -56,6 +57,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SyncFolderHierarchyResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public SyncFolderHierarchyResponseType SyncFolderHierarchyResponse1;
         
         public SyncFolderHierarchyResponse() {
@@ -87,6 +89,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public SyncFolderItemsType SyncFolderItems;
         
         public SyncFolderItemsRequest() {
@@ -115,6 +118,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SyncFolderItemsResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public SyncFolderItemsResponseType SyncFolderItemsResponse1;
         
         public SyncFolderItemsResponse() {
@@ -146,6 +150,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public CreateManagedFolderRequestType CreateManagedFolder;
         
         public CreateManagedFolderRequest() {
@@ -174,6 +179,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateManagedFolderResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public CreateManagedFolderResponseType CreateManagedFolderResponse1;
         
         public CreateManagedFolderResponse() {
@@ -205,6 +211,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public GetItemType GetItem;
         
         public GetItemRequest() {
@@ -233,6 +240,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetItemResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public GetItemResponseType GetItemResponse1;
         
         public GetItemResponse() {
@@ -264,6 +272,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public CreateItemType CreateItem;
         
         public CreateItemRequest() {
@@ -292,6 +301,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateItemResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public CreateItemResponseType CreateItemResponse1;
         
         public CreateItemResponse() {
@@ -323,6 +333,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public DeleteItemType DeleteItem;
         
         public DeleteItemRequest() {
@@ -351,6 +362,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteItemResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public DeleteItemResponseType DeleteItemResponse1;
         
         public DeleteItemResponse() {
@@ -382,6 +394,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public UpdateItemType UpdateItem;
         
         public UpdateItemRequest() {
@@ -410,6 +423,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateItemResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public UpdateItemResponseType UpdateItemResponse1;
         
         public UpdateItemResponse() {
@@ -441,6 +455,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public SendItemType SendItem;
         
         public SendItemRequest() {
@@ -469,6 +484,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SendItemResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public SendItemResponseType SendItemResponse1;
         
         public SendItemResponse() {
@@ -500,6 +516,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public MoveItemType MoveItem;
         
         public MoveItemRequest() {
@@ -528,6 +545,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="MoveItemResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public MoveItemResponseType MoveItemResponse1;
         
         public MoveItemResponse() {
@@ -559,6 +577,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public CopyItemType CopyItem;
         
         public CopyItemRequest() {
@@ -587,6 +606,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="CopyItemResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public CopyItemResponseType CopyItemResponse1;
         
         public CopyItemResponse() {
@@ -618,6 +638,7 @@ namespace EWS {
         public RequestServerVersion RequestServerVersion;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public CreateAttachmentType CreateAttachment;
         
         public CreateAttachmentRequest() {
@@ -646,6 +667,7 @@ namespace EWS {
         public ServerVersionInfo ServerVersionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateAttachmentResponse", Namespace="http://schemas.microsoft.com/exchange/services/2006/messages", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.microsoft.com/exchange/services/2006/messages")]
         public CreateAttachmentResponseType CreateAttachmentResponse1;
         
         public CreateAttachmentResponse() {

@@ -1,5 +1,6 @@
 namespace Microsoft.EnhancedReminders.Bindings {
     using System;
+    using EWS;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]

@@ -2,6 +2,8 @@ namespace Microsoft.EnhancedReminders.SchedulerService {
     using System.Diagnostics;
     using System;
     using System.Xml.Serialization;
+    using EWS;
+    using Microsoft.EnhancedReminders.Bindings;
 
 
     /// <remarks/>
