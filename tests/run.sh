@@ -7,7 +7,7 @@ dotnet build EnhancedReminders.slnx -nologo -v q || { echo "0 passed, 1 failed";
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 mono "$runner" tests/*/bin/Debug/net48/*.Tests.dll -noshadow 2>&1 | tee /tmp/xunit.$$.log
 status=$?
-awk '/Total: [0-9]+, Errors:/ && !/GRAND TOTAL/ {
+awk '/Total: +[0-9]+, Errors:/ && !/GRAND TOTAL/ {
        gsub(/,/, ""); for (i = 1; i <= NF; i++) { v[$i] = $(i + 1) }
        t += v["Total:"]; f += v["Failed:"] + v["Errors:"]; s += v["Skipped:"] }
      END { printf "%d passed, %d failed\n", t - f - s, f; exit (f > 0 || t == 0) }' /tmp/xunit.$$.log || status=1

@@ -325,7 +325,7 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
 
             // Mon-Fri, remove working hours
             int startTimeIndex = 16; // 8am = Hour 8 * 2 - 16
-            int endTimeIndex = 35; // 5:30pm = ((Hour 17 * 2) + ((Minute 30 / 30) == 1)) - 1;
+            int endTimeIndex = 34; // 5:30pm ends the last working half hour, 5:00pm-5:30pm = ((Hour 17 * 2) + (Minute 30 / 30)) - 1
 
             for (int day = 1; day <= 5; day++)
             {
