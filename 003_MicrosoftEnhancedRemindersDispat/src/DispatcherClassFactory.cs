@@ -133,6 +133,14 @@ namespace Microsoft.EnhancedReminders.Dispatcher
                 OperationalLogs.LogScratchDirectoryCreateError(DispatcherHelpers.ScratchDirectory, e);
                 throw;
             }
+            catch (IdentityNotMappedException e)
+            {
+                // Where the process account is no Windows account (Mono on Unix), it can't be set
+                // as owner; the directory then gets the platform's default permissions, which give
+                // the process account full control.
+                Logger.WriteTraceWarning(e, "Creating the scratch directory without an access control list.");
+                Directory.CreateDirectory(DispatcherHelpers.ScratchDirectory);
+            }
         }
 
         public virtual void Uninitialize()

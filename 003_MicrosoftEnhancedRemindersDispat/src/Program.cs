@@ -1,4 +1,6 @@
+using System;
 using System.ServiceProcess;
+using System.Threading;
 
 namespace Microsoft.EnhancedReminders.Dispatcher
 {
@@ -19,6 +21,17 @@ namespace Microsoft.EnhancedReminders.Dispatcher
             };
             // Blocks while the Service Control Manager runs the service.
             ServiceBase.Run(ServicesToRun);
+
+            // The services have stopped. Mono's queue client can keep foreground threads for its
+            // pooled broker connections, which would keep the process alive after the host has
+            // cleaned up; a background thread ends it shortly after Main returns.
+            Thread exit = new Thread(delegate()
+            {
+                Thread.Sleep(TimeSpan.FromSeconds(2));
+                Environment.Exit(0);
+            });
+            exit.IsBackground = true;
+            exit.Start();
         }
     }
 }

@@ -107,37 +107,56 @@ namespace Microsoft.EnhancedReminders.Dispatcher.Workflow
         {
             CallConferencingInformation conferencingInfo = Helpers.AssertCast<CallConferencingInformation>(asyncResult.AsyncState);
 
-            // Call into EndParticipate to indicate success. If an exception has been thrown,
-            // allow it to propagate and we'll catch and log it in the handler.
-            conferencingInfo._signalingSession.EndParticipate(asyncResult);
+            try
+            {
+                // Call into EndParticipate to indicate success. If an exception has been thrown,
+                // it is caught and logged in the handler below.
+                conferencingInfo._signalingSession.EndParticipate(asyncResult);
 
-            Logger.WriteTraceInformation(conferencingInfo._context, "Successfully joined the conference.");
-            conferencingInfo.CanGiveJoinOptions = false;
+                Logger.WriteTraceInformation(conferencingInfo._context, "Successfully joined the conference.");
+                conferencingInfo.CanGiveJoinOptions = false;
 
-            // Tear down the authentication entities.
-            conferencingInfo.RemovePasswordCollector();
-            // The password, recording and playback helpers are removed once joined, because the
-            // conference now owns the call.
-            conferencingInfo.RemoveRecording();
-            conferencingInfo.RemovePlayback();
+                // Tear down the authentication entities.
+                conferencingInfo.RemovePasswordCollector();
+                // The password, recording and playback helpers are removed once joined, because the
+                // conference now owns the call.
+                conferencingInfo.RemoveRecording();
+                conferencingInfo.RemovePlayback();
 
-            // Flush any remaining queued prompts, announce that we've joined
-            // the conference to the user, located in an appropriate queue
-            // indicating success.
-            conferencingInfo.FlushPromptQueue();
-            // Old prompts are flushed first so the success prompt is the next one the user hears.
-            conferencingInfo.ScheduleSuccessPrompt();
+                // Flush any remaining queued prompts, announce that we've joined
+                // the conference to the user, located in an appropriate queue
+                // indicating success.
+                conferencingInfo.FlushPromptQueue();
+                // Old prompts are flushed first so the success prompt is the next one the user hears.
+                conferencingInfo.ScheduleSuccessPrompt();
 
-            SessionBase muxer = ((VoiceCall)conferencingInfo._call).GetAudioMuxer();
-            // Disconnecting the audio muxer releases the media from this service once the join is
-            // done.
-            asyncResult = muxer.BeginDisconnect(null);
+                SessionBase muxer = ((VoiceCall)conferencingInfo._call).GetAudioMuxer();
+                // Disconnecting the audio muxer releases the media from this service once the join is
+                // done.
+                asyncResult = muxer.BeginDisconnect(null);
 
-            // Cleanup once prompt has successfully completed.
-            muxer.EndDisconnect(asyncResult);
+                // Cleanup once prompt has successfully completed.
+                muxer.EndDisconnect(asyncResult);
 
-            // Reached only on the success path.
-            NotifyWorkflowOfCompletedEvent(conferencingInfo._jobId);
+                NotifyWorkflowOfCompletedEvent(conferencingInfo._jobId);
+            }
+            catch (Exception e)
+            {
+                Logger.WriteTraceError(conferencingInfo._context, e, "Failed to join conference due to unexpected error.");
+                Helpers.FilterIrrecoverableExceptions(e);
+
+                // A failed attempt is retried while the notification has attempts left
+                // ("JoinAttemptsPerNotification", default 1); then the workflow is told.
+                conferencingInfo._attempts++;
+                if (conferencingInfo._attempts < Helpers.GetSetting("JoinAttemptsPerNotification", 1))
+                {
+                    StartJoinNow(conferencingInfo);
+                }
+                else
+                {
+                    NotifyWorkflowOfCompletedEvent(conferencingInfo._jobId);
+                }
+            }
         }
         #endregion
     }

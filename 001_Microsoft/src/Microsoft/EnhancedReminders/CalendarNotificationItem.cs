@@ -13,6 +13,7 @@ namespace Microsoft.EnhancedReminders
         private readonly string _message;
         private readonly string _location;
         private bool _isRecall;
+        private string _conferenceUri;
 
         /// <param name="emailAddress">E-mail address of the user to notify.</param>
         /// <param name="reminderItem">The channels the reminder goes out on.</param>
@@ -55,6 +56,16 @@ namespace Microsoft.EnhancedReminders
         {
             get { return _isRecall; }
             set { _isRecall = value; }
+        }
+
+        /// <summary>
+        /// Address of the meeting's conference, to which join now joins the user; null when the
+        /// meeting has none.
+        /// </summary>
+        public string ConferenceUri
+        {
+            get { return _conferenceUri; }
+            set { _conferenceUri = value; }
         }
     }
 }
