@@ -59,7 +59,7 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
 
         /// <summary>
         /// Describes the rule's selected conditions, joined by "and"; a rule with none holds at any
-        /// time.
+        /// time. A calendar rule's description starts with the items it is about.
         /// </summary>
         /// <param name="maxLength">Longer descriptions are cut to this length, ending in "..."</param>
         internal static string GenerateConditionDescription(NotificationRuleItem rule, int maxLength)
@@ -95,6 +95,12 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
             string text = descriptions.Count == 0
                 ? Resources.RulesDialogDefaultTimeDescription
                 : string.Join(" " + Resources.RulesDialogAnd + " ", descriptions.ToArray());
+
+            // The rules viewer puts the calendar prefix, "before any", right before this text.
+            if (rule.MailboxType != MailboxType.Voicemail)
+            {
+                text = " " + Resources.RulesDialogCalendarItems + " " + text;
+            }
 
             return Shorten(text, maxLength);
         }

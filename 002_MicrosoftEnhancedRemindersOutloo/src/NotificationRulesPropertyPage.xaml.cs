@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
@@ -29,9 +30,17 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         /// </summary>
         public void SaveChannels()
         {
+            SaveChannels(_application, this.channelControl.Channels.Channels);
+        }
+
+        /// <summary>
+        /// Stores the given channels. A failure is shown to the user.
+        /// </summary>
+        internal static void SaveChannels(IOutlookApplication application, List<NotificationChannel> channels)
+        {
             try
             {
-                ReminderOutlookUtils.SaveChannels(_application, this.channelControl.Channels.Channels);
+                ReminderOutlookUtils.SaveChannels(application, channels);
             }
             catch (InvalidOperationException ioe)
             {

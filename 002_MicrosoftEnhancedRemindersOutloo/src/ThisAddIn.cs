@@ -1,6 +1,7 @@
 namespace Microsoft.EnhancedReminders.OutlookAddIn
 {
     using Microsoft.EnhancedReminders.Properties;
+    using Office = Microsoft.Office.Core;
     using Outlook = Microsoft.Office.Interop.Outlook;
 
     /// <summary>
@@ -35,6 +36,14 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         {
             Globals.ThisAddIn = this;
             this.Application.OptionsPagesAdd += new Outlook.ApplicationEvents_11_OptionsPagesAddEventHandler(Application_OptionsPagesAdd);
+        }
+
+        /// <summary>
+        /// Called by Outlook for the add-in's ribbons: the group on the appointment window.
+        /// </summary>
+        public Office.IRibbonExtensibility CreateRibbonExtensibilityObject()
+        {
+            return new AppointmentRibbon();
         }
 
         /// <summary>

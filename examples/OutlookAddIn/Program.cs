@@ -1,11 +1,14 @@
 // Does Outlook's part for the add-in with the stand-ins (stubs/Outlook, stubs/Communicator): sets up
-// Alice's mailbox and her phone numbers in Communicator, loads and starts the add-in, opens the Options
-// dialog (which asks the add-in for its page), and shows what the add-in keeps in the mailbox.
+// Alice's mailbox and her phone numbers in Communicator, loads and starts the add-in, asks it for the
+// appointment ribbon, opens the Options dialog (which asks the add-in for its page), and shows what the
+// add-in keeps in the mailbox.
 using System;
 using System.Collections.Generic;
+using System.Xml.Linq;
 using CommunicatorAPI;
 using Microsoft.EnhancedReminders;
 using Microsoft.EnhancedReminders.OutlookAddIn;
+using Microsoft.Office.Core;
 using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace Examples.OutlookAddIn
@@ -20,8 +23,22 @@ namespace Examples.OutlookAddIn
             outlook.Session.CurrentUser = new Outlook.Recipient(
                 new Outlook.AddressEntry("Alice", new Outlook.ExchangeUser("alice", "alice@example.org")));
 
-            new ThisAddIn(outlook).Startup();
+            var addIn = new ThisAddIn(outlook);
+            addIn.Startup();
             Console.WriteLine("Add-in started.");
+
+            // An appointment window opens; Outlook asks the add-in for its ribbon and for the labels.
+            IRibbonExtensibility ribbon = addIn.CreateRibbonExtensibilityObject();
+            foreach (XElement control in XDocument.Parse(ribbon.GetCustomUI("Microsoft.Outlook.Appointment")).Descendants())
+            {
+                XAttribute getLabel = control.Attribute("getLabel");
+                if (getLabel != null)
+                {
+                    object label = ribbon.GetType().GetMethod(getLabel.Value)
+                        .Invoke(ribbon, new object[] { new RibbonControl((string)control.Attribute("id")) });
+                    Console.WriteLine("Ribbon " + control.Name.LocalName + ": " + label);
+                }
+            }
 
             // The user opens the Options dialog; Outlook asks the add-ins for their pages.
             try

@@ -21,6 +21,13 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn.Tests
                 Assert.Equal(
                     "on Sunday, Saturday and on Monday, Tuesday, Wednesday, Thursday, Friday before 8:00 AM, after 5:30 PM",
                     NotificationConditionHelper.GenerateConditionDescription(rules[1], 120));
+
+                // The viewer puts the mailbox's prefix right before the condition text.
+                var calendarRule = new NotificationRuleItem(MailboxType.Calendar, "Meetings", DateTime.UtcNow, new NotificationChannel[0]);
+                calendarRule.GetCondition(typeof(NotificationTimeCondition)).IsSelected = true;
+                Assert.Equal(
+                    "You will be notified before any calendar items at any time",
+                    Properties.Resources.RulesDialogDescriptionCalendarPrefix + NotificationConditionHelper.GenerateConditionDescription(calendarRule, 120));
             }
             finally
             {
