@@ -136,7 +136,11 @@ namespace Microsoft.EnhancedReminders.Dispatcher.Tests
                 new[] { "Reminder: your meeting starts in 5 minutes. Answer 1 to join now, 2 to read it, or 3 to dismiss.", "Joining you to the meeting.", "You have joined the meeting.", "Goodbye." },
                 Sent("prompt played to tel:+14255550102"));
             Assert.Contains("<focus-uri>sip:bob@example.org;gruu;opaque=app:conf:focus:id:7</focus-uri>", Trace.Matching("conference joined: " + Alice + " at tel:+14255550102").Single());
-            Assert.Single(Trace.Matching("audio released"));
+
+            // The user hears that the join succeeded before the goodbye and the end of the call.
+            string[] order = { "conference joined", "prompt played to tel:+14255550102: You have joined the meeting.", "audio released", "prompt played to tel:+14255550102: Goodbye.", "call ended" };
+            Assert.Equal(order, Trace.Matching("[rtc] ").Select(line => order.FirstOrDefault(step => line.Contains("[rtc] " + step))).Where(step => step != null));
+            Assert.Empty(Trace.Matching("Failed to play a prompt."));
         }
 
         [Fact]

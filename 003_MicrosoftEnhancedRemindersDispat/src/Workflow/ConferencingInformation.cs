@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Mime;
+using System.Threading;
 using System.Xml.Linq;
 using Microsoft.Rtc.Collaboration;
 using Microsoft.Rtc.Signaling;
@@ -120,11 +121,16 @@ namespace Microsoft.EnhancedReminders.Dispatcher.Workflow
         }
 
         /// <summary>
-        /// Queues the prompt that tells the user they have joined.
+        /// Queues the prompt that tells the user they have joined, and returns once it has played,
+        /// so that the clean-up and the rest of the call follow it.
         /// </summary>
         public void ScheduleSuccessPrompt()
         {
-            EnqueuePrompt(new PromptQueueEntry(PromptCategory.JoinNow_Succeeded, null, null));
+            using (ManualResetEvent played = new ManualResetEvent(false))
+            {
+                EnqueuePrompt(new PromptQueueEntry(PromptCategory.JoinNow_Succeeded, state => played.Set(), null));
+                played.WaitOne();
+            }
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 // Puts one meeting reminder for alice@example.org on the dispatcher's queue, for trying the dispatcher by hand
-// (see the README). Not part of the test assembly. Build and run:
-//   mcs -out:/tmp/SendNotification.exe -r:System.Messaging -r:<dispatcher bin>/Microsoft.EnhancedReminders.Common.dll tests/Dispatcher.Tests/SendNotification.cs
-//   mono /tmp/SendNotification.exe [channels] [joinnow] [queue path]
+// (see the README). Built with the solution; run:
+//   mono examples/SendNotification/bin/Debug/net48/SendNotification.exe [channels] [joinnow] [queue path]
 // channels: the reminder's channels in order, comma-separated, from sms, im and mobile (default sms,im,mobile);
 // joinnow: send it as a join-now request.
 using System;
