@@ -39,11 +39,14 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         }
 
         /// <summary>
-        /// OK always saves, even with no edits, before closing with a true result.
+        /// OK always saves, even with no edits, before closing with a true result. A failed save
+        /// keeps the window open, so the channel edits are not lost.
         /// </summary>
         void Ok(object sender, ExecutedRoutedEventArgs e)
         {
             Apply(sender, e);
+            if (_isDirty)
+                return;
 
             this.DialogResult = true;
             Close();
@@ -51,9 +54,11 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
 
         void Apply(object sender, ExecutedRoutedEventArgs e)
         {
-            // Cleared before saving so Apply greys out again once the channels are written.
+            // Cleared before saving so Apply greys out again once the channels are written; set
+            // again when they could not be.
             _isDirty = false;
-            notificationRulesPropertyPage.SaveChannels();
+            if (!notificationRulesPropertyPage.SaveChannels())
+                _isDirty = true;
         }
     }
 }

@@ -28,25 +28,28 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         /// <summary>
         /// Stores the channels as the list shows them. A failure is shown to the user.
         /// </summary>
-        public void SaveChannels()
+        /// <returns>False when the channels could not be stored</returns>
+        public bool SaveChannels()
         {
-            SaveChannels(_application, this.channelControl.Channels.Channels);
+            return SaveChannels(_application, this.channelControl.Channels.Channels);
         }
 
         /// <summary>
         /// Stores the given channels. A failure is shown to the user.
         /// </summary>
-        internal static void SaveChannels(IOutlookApplication application, List<NotificationChannel> channels)
+        internal static bool SaveChannels(IOutlookApplication application, List<NotificationChannel> channels)
         {
             try
             {
                 ReminderOutlookUtils.SaveChannels(application, channels);
+                return true;
             }
             catch (InvalidOperationException ioe)
             {
                 Logger.WriteTraceError(ioe, "Saving the channels failed.");
                 MessageBox.Show(string.Format(CultureInfo.CurrentCulture, Properties.Resources.FormatChannelsSaveWarning, ioe.Message),
                     Properties.Resources.Caption, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return false;
             }
         }
 

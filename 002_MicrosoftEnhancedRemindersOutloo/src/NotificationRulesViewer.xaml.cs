@@ -40,6 +40,9 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         // Used to load/save rule settings
         private IRulesLoader _rulesLoader;
 
+        // Set when the last Apply could not save the rules, so OK leaves the dialog open
+        private bool _saveFailed = false;
+
         #endregion
 
         #region Constructors
@@ -354,8 +357,6 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
             // Retrieve the checkbox that was selected to determine it's state
             CheckBox sourceCheckbox = Helpers.AssertCast<CheckBox>(e.OriginalSource);
 
-            // The header checkbox is taken from a fresh LoadContent of the template, so the
-            // instance changed here may not be the one drawn in the column header.
             var enableAllRuleBox = GetEnableAllRulesCheckbox();
 
             // Get the state of the current rule that was checked and the enable all rules box and
@@ -380,10 +381,9 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         ///
         private CheckBox GetEnableAllRulesCheckbox()
         {
-            var dataTemplate = this.Resources["EnableAllRules"] as DataTemplate;
-            var stackPanel = dataTemplate.LoadContent() as StackPanel;
-            var enableAllRuleBox = stackPanel.Children[0] as CheckBox;
-            return enableAllRuleBox;
+            // The column header shows its own instance of the EnableAllRules template, so the
+            // check box is looked up in the list's visual tree by the command it runs.
+            return WPFHelpers.GetDescendantItemFromObject<CheckBox>(rulesListView, box => box.Command == EnableAllRulesCommand);
         }
 
         ///
@@ -440,9 +440,10 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         private void ApplyAndClose(object sender, ExecutedRoutedEventArgs e)
         {
             Apply(sender, e);
-            // Close runs even when the save failed; in that case the user has already seen the
-            // warning from Apply.
-            Close();
+            // A failed save keeps the dialog open, so the rule changes are not lost; the user has
+            // already seen the warning from Apply.
+            if (!_saveFailed)
+                Close();
         }
 
         ///
@@ -495,9 +496,11 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
                 // When only the placeholder row is present, an empty collection is saved so the
                 // placeholder is never stored as a real rule.
                 _rulesLoader.Save(_rulesListIsEmpty ? new NotificationRules() : Rules);
+                _saveFailed = false;
             }
             catch (InvalidOperationException)
             {
+                _saveFailed = true;
                 string message = Microsoft.EnhancedReminders.Properties.Resources.RulesDialogSaveWarningMessage;
                 MessageBox.Show(message, Microsoft.EnhancedReminders.Properties.Resources.RulesDialogTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
             }

@@ -40,8 +40,13 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
                     mailItem.Subject = "Microsoft EnhancedReminders Storage Item - Please ignore and do not delete";
                     OutlookUtils.SaveAttachment(mailItem.Attachments, OutlookUtils.CreateDefaultStorageData());
                     // Items.Add already places the item in storageFolder; the Move after setting
-                    // it up ensures the item ends up persisted in that folder.
-                    mailItem.Move(storageFolder);
+                    // it up persists it there and gives the moved item, which is the one kept. An
+                    // item whose data could not be attached is not persisted, since it would never
+                    // be found again.
+                    if (mailItem.Attachments.Count == 1)
+                    {
+                        mailItem = mailItem.Move(storageFolder) as Outlook.MailItem;
+                    }
                 }
             }
 

@@ -102,7 +102,8 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
             _isDirty = false;
             foreach (var channel in readOnlyChannelControl.Channels.Channels)
             {
-                _originalChannels.Add(channel);
+                // Copies, so that edits after this Apply and then cancelled stay out of the caller's list.
+                _originalChannels.Add(channel.Copy());
             }
         }
     }

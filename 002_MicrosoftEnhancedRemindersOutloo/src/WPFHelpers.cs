@@ -6,7 +6,7 @@ using System.Windows.Media.Media3D;
 namespace Microsoft.EnhancedReminders.OutlookAddIn
 {
     /// <summary>
-    /// Helpers for walking up WPF element trees.
+    /// Helpers for walking WPF element trees.
     /// </summary>
     internal static class WPFHelpers
     {
@@ -46,6 +46,25 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
                 }
 
                 current = GetParent(current);
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Gets the first element of type T below the given element in the visual tree that
+        /// matches, or null.
+        /// </summary>
+        internal static T GetDescendantItemFromObject<T>(DependencyObject element, Predicate<T> match) where T : DependencyObject
+        {
+            for (int i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
+            {
+                DependencyObject child = VisualTreeHelper.GetChild(element, i);
+                T found = (child is T && match((T)child)) ? (T)child : GetDescendantItemFromObject<T>(child, match);
+                if (found != null)
+                {
+                    return found;
+                }
             }
 
             return null;
