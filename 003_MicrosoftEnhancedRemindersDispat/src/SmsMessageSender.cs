@@ -52,25 +52,24 @@ namespace Microsoft.EnhancedReminders.Dispatcher
         {
             try
             {
-                // Construct the desired message.
-                MailMessage mail = new MailMessage(
+                // Construct the desired message; it and the client are disposed once sent or failed.
+                using (MailMessage mail = new MailMessage(
                             Environment.UserName + "@" + Helpers.GetSetting<string>("BotDomain", null),
                             _destination,
                             "",
-                            GetSmsBodyForNotification(_notification));
-
-
+                            GetSmsBodyForNotification(_notification)))
                 // The defaults are an empty host and port -1; without the settings, the
                 // constructor or Send throws and the result is reported as a failure.
-                SmtpClient smtpClient = new SmtpClient(
+                using (SmtpClient smtpClient = new SmtpClient(
                     Helpers.GetSetting("SmtpServer", ""),
-                    Helpers.GetSetting("SmtpPort", -1));
+                    Helpers.GetSetting("SmtpPort", -1)))
+                {
+                    // Authenticates to SMTP as the service account; the sender address is that account
+                    // name at the configured domain.
+                    smtpClient.Credentials = System.Net.CredentialCache.DefaultNetworkCredentials;
 
-                // Authenticates to SMTP as the service account; the sender address is that account
-                // name at the configured domain.
-                smtpClient.Credentials = System.Net.CredentialCache.DefaultNetworkCredentials;
-
-                smtpClient.Send(mail);
+                    smtpClient.Send(mail);
+                }
             }
             catch (FormatException formatException)
             {

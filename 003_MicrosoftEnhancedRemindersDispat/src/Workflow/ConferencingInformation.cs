@@ -71,7 +71,7 @@ namespace Microsoft.EnhancedReminders.Dispatcher.Workflow
     /// A join-now job over a voice call: it also plays the job's prompts on the call, one at a
     /// time in order.
     /// </summary>
-    public class CallConferencingInformation : ConferencingInformation, IDisposable
+    public class CallConferencingInformation : ConferencingInformation
     {
         /// <summary>
         /// Failed join attempts so far.
@@ -151,14 +151,6 @@ namespace Microsoft.EnhancedReminders.Dispatcher.Workflow
         /// The reminder workflows play back no recording, so there is no playback to remove.
         /// </summary>
         public void RemovePlayback()
-        {
-        }
-
-        /// <summary>
-        /// Holds nothing that queued prompts and JoinCompleted don't still need, so the object
-        /// stays usable after it.
-        /// </summary>
-        public void Dispose()
         {
         }
 

@@ -35,24 +35,22 @@ namespace Microsoft.EnhancedReminders.Dispatcher.Workflow
         /// <param name="notification">Associated notificaton</param>
         protected override void JoinConference(Guid jobId, Call erCall, CalendarNotificationItem notification)
         {
-            // The using block disposes conferencingInfo as soon as the prompt is queued or the
-            // join begins, while queued prompts and JoinCompleted still receive the same object.
-            using (CallConferencingInformation conferencingInfo = new CallConferencingInformation(notification.Context, (VoiceCall)erCall, notification, jobId))
+            // The state object outlives this method: the queued prompt and JoinCompleted receive it.
+            CallConferencingInformation conferencingInfo = new CallConferencingInformation(notification.Context, (VoiceCall)erCall, notification, jobId);
+
+            // Only ordinary join-now requests play the starting prompt; a recall goes straight
+            // to the join.
+            if (!notification.IsRecall)
             {
-                // Only ordinary join-now requests play the starting prompt; a recall goes straight
-                // to the join.
-                if (!notification.IsRecall)
-                {
-                    // Start by playing "joining you to the conference".
-                    PromptQueueEntry promptInfo = new PromptQueueEntry(PromptCategory.JoinNow_Starting, StartJoinNow, conferencingInfo);
-                    conferencingInfo.EnqueuePrompt(promptInfo);
-                }
-                else
-                {
-                    // If we're handling a timed recall, no point in chatting here.
-                    // Just proceed with the join attempt.
-                    StartJoinNow(conferencingInfo);
-                }
+                // Start by playing "joining you to the conference".
+                PromptQueueEntry promptInfo = new PromptQueueEntry(PromptCategory.JoinNow_Starting, StartJoinNow, conferencingInfo);
+                conferencingInfo.EnqueuePrompt(promptInfo);
+            }
+            else
+            {
+                // If we're handling a timed recall, no point in chatting here.
+                // Just proceed with the join attempt.
+                StartJoinNow(conferencingInfo);
             }
         }
         
