@@ -75,9 +75,8 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
             VerifyComboBoxItem(this.ruleTypeComboBox.Items[2] as ComboBoxItem, Microsoft.EnhancedReminders.Properties.Resources.RulesDialogNewEMails, false);     // 3rd place e-mail 
             VerifyComboBoxItem(this.ruleTypeComboBox.Items[3] as ComboBoxItem, Microsoft.EnhancedReminders.Properties.Resources.RulesDialogTasks, false);                      // 4th place tasks 
            
-            // The voicemail list never includes the work-phone channel. The cast assumes
-            // NotificationChannels is a NotificationChannelList.
-            this.voicemailChannelsControl.Initialize(FilterNonVoicemailChannels(((NotificationChannelList)this._updatedRule.NotificationChannels).Channels));
+            // The voicemail list never includes the work-phone channel.
+            this.voicemailChannelsControl.Initialize(FilterNonVoicemailChannels(this._updatedRule.NotificationChannels.Channels));
 
             this.calendarActionsControl.Initialize(this._updatedRule.NotificationChannels, this._updatedRule.JoinNowChannels);
         }
@@ -284,7 +283,7 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         {
             // Next is allowed only from the conditions page and only when the rule's conditions
             // pass verification.
-            e.CanExecute = ((Visibility)this.conditionsGrid.Visibility == Visibility.Visible) && NotificationConditionHelper.VerifyConditions(this._updatedRule);
+            e.CanExecute = (this.conditionsGrid.Visibility == Visibility.Visible) && NotificationConditionHelper.VerifyConditions(this._updatedRule);
         }
 
         public static readonly RoutedCommand FinishCommand = new RoutedCommand();
@@ -328,7 +327,7 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
             }
             else
             {
-                return ((NotificationChannelList)this.calendarActionsControl.NotificationChannels).IsEnabled || ((NotificationChannelList)this.calendarActionsControl.JoinNowChannels).IsEnabled;
+                return this.calendarActionsControl.NotificationChannels.IsEnabled || this.calendarActionsControl.JoinNowChannels.IsEnabled;
             }
         }
 

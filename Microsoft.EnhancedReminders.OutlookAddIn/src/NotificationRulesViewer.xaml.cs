@@ -308,13 +308,13 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         private void MoveRuleUp(object sender, ExecutedRoutedEventArgs e)
         {
             // UpCommandCanExecute only allows this when SelectedIndex > 0, so the target index is
-            // at least 0. The name oldIndex actually holds the destination index.
-            int oldIndex = rulesListView.SelectedIndex - 1;
+            // at least 0.
+            int newIndex = rulesListView.SelectedIndex - 1;
             // Move keeps the same rule object at its new position, so its checkbox state and other
             // data move with it.
-            Rules.Move(rulesListView.SelectedIndex, oldIndex);
+            Rules.Move(rulesListView.SelectedIndex, newIndex);
 
-            rulesListView.SelectedIndex = oldIndex;
+            rulesListView.SelectedIndex = newIndex;
         }
 
         ///
@@ -333,10 +333,10 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
         {
             // DownCommandCanExecute only allows this when the selection is above the last row, so
             // index + 1 is still inside the list.
-            int oldIndex = rulesListView.SelectedIndex + 1;
-            Rules.Move(rulesListView.SelectedIndex, oldIndex);
+            int newIndex = rulesListView.SelectedIndex + 1;
+            Rules.Move(rulesListView.SelectedIndex, newIndex);
 
-            rulesListView.SelectedIndex = oldIndex;
+            rulesListView.SelectedIndex = newIndex;
         }
 
         ///

@@ -74,15 +74,15 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
             {
                 // The subject is a fixed literal containing no quotes, so placing it inside the
                 // quoted filter is safe.
-                Outlook.Items rpsItems = folder.Items.Restrict(
+                Outlook.Items matchingItems = folder.Items.Restrict(
                     string.Format(
                         CultureInfo.InvariantCulture,
                         "[Subject] = '{0}'",
                         "Microsoft EnhancedReminders Storage Item - Please ignore and do not delete"));
 
-                if (rpsItems != null)
+                if (matchingItems != null)
                 {
-                    foreach (Outlook.MailItem item in rpsItems)
+                    foreach (Outlook.MailItem item in matchingItems)
                     {
                         // A message with a matching subject is still rejected unless
                         // IsValidStorageItem accepts it, so the first valid match is returned.

@@ -93,8 +93,7 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
                         using (FileStream sr = new FileStream(tempFile, FileMode.Open))
                         {
                             BinaryFormatter bf = new BinaryFormatter();
-                            object result = bf.Deserialize(sr);
-                            return result;
+                            return bf.Deserialize(sr);
                         }
                     }
                     catch (FileNotFoundException fnfe)
@@ -156,9 +155,7 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
             ObservableCollection<NotificationChannel> channels = new ObservableCollection<NotificationChannel>();
            
             // Start with Communicator sign-in, which is just the user's SIP address
-            string signIn = null;
-           
-            signIn = GetCommunicatorSignIn();
+            string signIn = GetCommunicatorSignIn();
             if (signIn == null)
             {
                 return channels;
@@ -197,12 +194,9 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
             Microsoft.Office.Interop.Outlook.ExchangeUser exchangeUser =
                 Globals.ThisAddIn.Application.Session.CurrentUser.AddressEntry.GetExchangeUser();
 
-            string sipUri = null;
-
             if (exchangeUser != null)
             {
-                sipUri = exchangeUser.PrimarySmtpAddress;
-                return EnhancedRemindersHelpers.ObtainSipAddress(Context.Global, sipUri);
+                return EnhancedRemindersHelpers.ObtainSipAddress(Context.Global, exchangeUser.PrimarySmtpAddress);
             }
 
             return null;

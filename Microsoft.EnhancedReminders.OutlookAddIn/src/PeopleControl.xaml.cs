@@ -9,7 +9,7 @@ using Microsoft.EnhancedReminders.Properties;
 
 namespace Microsoft.EnhancedReminders.OutlookAddIn
 {
-    public partial class PeopleControl : UserControl, System.Windows.Markup.IComponentConnector
+    public partial class PeopleControl : UserControl
     {
         private Collection<ContactInfo> _contacts;
 

@@ -12,7 +12,7 @@ using Microsoft.OfficeCommunicationsServer.Applications.Common;
 
 namespace Microsoft.EnhancedReminders.OutlookAddIn
 {
-    public partial class TimeControl : UserControl, System.Windows.Markup.IComponentConnector
+    public partial class TimeControl : UserControl
     {
         const int CellHeight = 25;
 
@@ -206,8 +206,7 @@ namespace Microsoft.EnhancedReminders.OutlookAddIn
                 return -1;
             }
 
-            int index = (columnIndex * NumRows) + rowIndex;
-            return index;
+            return (columnIndex * NumRows) + rowIndex;
         }
     }
 }
