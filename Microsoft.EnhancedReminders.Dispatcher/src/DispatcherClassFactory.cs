@@ -37,7 +37,7 @@ namespace Microsoft.EnhancedReminders.Dispatcher
         {
             // The setting defaults to false, so without it the service runs as an application
             // endpoint rather than a client endpoint.
-            if ((bool)Helpers.GetSetting("RunInClientMode", false))
+            if (Helpers.GetSetting("RunInClientMode", false))
             {
                 _ocsProxy = new OcsEndpointProxy();
             }
